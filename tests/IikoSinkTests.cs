@@ -27,8 +27,9 @@ public class IikoSinkTests
             log.Information("c");
             log.Warning(boom, "d");
             log.Debug("e");
+            log.Fatal(boom, "f");
         });
-        Assert.Equal("Error a System.Exception: boom\nError b\nInfo c\nWarn d\nWarn e\n", logged);
+        Assert.Equal("Error a System.Exception: boom\nError b\nInfo c\nWarn d\nWarn e\nError f System.Exception: boom\n", logged);
     }
 
     [Fact]

@@ -22,13 +22,13 @@ namespace Plugin.Extension.LogEventSinks
             // takes plain text.
             var content = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error events get the exception passed on; Fatal, Debug and Verbose fall through
+            // Error and Fatal events get the exception passed on; Debug and Verbose fall through
             // to Warn, and their exceptions are dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 Resto.Front.Api.PluginContext.Log.Error(content, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(content);
             }
